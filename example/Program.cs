@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Com.Brasarex.Gakupetit;
 
 // The host program's part: open the picker on the effect given on the command line and print the pick.
